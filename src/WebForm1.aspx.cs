@@ -44,6 +44,7 @@ namespace SprogAppEvlelor
 			string s;
 
 			clsLanguage myLang = new clsLanguage();
+			myLang.Page = this;
 			// The argument is not read. The phrases always come from the english column, in
 			// ascending id order.
 			voresKunder = myLang.getLanguage("english");
@@ -54,9 +55,9 @@ namespace SprogAppEvlelor
 
 				try
 				{
-					// Slots past the last row are null, so Add throws there. The catch then ends
-					// the loop, so only the loaded phrases are listed.
-					ListBox1.Items.Add(s);
+					// Slots past the last row are null, so s.ToString() throws there. The catch
+					// then ends the loop, so only the loaded phrases are listed.
+					ListBox1.Items.Add(s.ToString());
 				}
 				catch (System.Exception ex)
 				{
