@@ -14,7 +14,8 @@ namespace SprogAppEvlelor
 
 		public clsLanguage()
 		{
-			// Holds at most 101 phrases, index 0 to 100. Slots with no row stay null.
+			// Starts with 101 slots, index 0 to 100; getLanguage adds more when the rows fill them.
+			// Slots with no row stay null.
 			langArr = new string[101];
 		}
 
@@ -36,16 +37,24 @@ namespace SprogAppEvlelor
 
 			rdr = cmd.ExecuteReader();
 
-			// Each row's english column goes into the next slot. A table with more than 101 rows
-			// throws on the row past the last slot.
-			while (rdr.Read() == boolean1)
+			// Each row's english column goes into the next slot, from slot 0 on every call. When
+			// the rows fill every slot, 101 more are added.
+			x = 0;
+			try
 			{
-				langArr[x] = Convert.ToString(rdr["english"]);
-				x++;
+				while (rdr.Read() == boolean1)
+				{
+					if (x == langArr.Length)
+						Array.Resize(ref langArr, x + 101);
+					langArr[x] = Convert.ToString(rdr["english"]);
+					x++;
+				}
 			}
-
-			rdr.Close();
-			cnn.Close();
+			finally
+			{
+				rdr.Close();
+				cnn.Close();
+			}
 
 			return langArr;
 		}
