@@ -9,7 +9,7 @@ namespace SprogAppEvlelor
 	public class WebForm1 : System.Web.UI.Page
 	{
 		private object designerPlaceholderDeclaration;
-		private string[] voresKunder;
+		private string[] phrases;
 
 		protected virtual Label Label1 { get; set; }
 		protected virtual Label Label2 { get; set; }
@@ -47,9 +47,9 @@ namespace SprogAppEvlelor
 			myLang.Page = this;
 			// The argument is not read. The phrases always come from the english column, in
 			// ascending id order.
-			voresKunder = myLang.getLanguage("english");
+			phrases = myLang.getLanguage("english");
 
-			foreach (string tempLoopVar_s in voresKunder)
+			foreach (string tempLoopVar_s in phrases)
 			{
 				s = tempLoopVar_s;
 
