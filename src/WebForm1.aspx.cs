@@ -41,18 +41,14 @@ namespace SprogAppEvlelor
 
 		private void Page_Load(System.Object sender, System.EventArgs e)
 		{
-			string s;
-
 			clsLanguage myLang = new clsLanguage();
 			myLang.Page = this;
 			// The argument is not read. The phrases always come from the english column, in
 			// ascending id order.
 			phrases = myLang.getLanguage("english");
 
-			foreach (string tempLoopVar_s in phrases)
+			foreach (string s in phrases)
 			{
-				s = tempLoopVar_s;
-
 				try
 				{
 					// Slots past the last row are null, so s.ToString() throws there. The catch
@@ -62,8 +58,6 @@ namespace SprogAppEvlelor
 				catch (System.Exception ex)
 				{
 					Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
-					Exception exc = ex;
-
 					Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
 					break;
 				}

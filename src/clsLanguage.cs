@@ -21,7 +21,6 @@ namespace SprogAppEvlelor
 
 		public string[] getLanguage(string value)
 		{
-			bool boolean1 = true;
 			OleDbCommand cmd;
 			OleDbConnection cnn;
 			OleDbDataReader rdr;
@@ -42,7 +41,7 @@ namespace SprogAppEvlelor
 			x = 0;
 			try
 			{
-				while (rdr.Read() == boolean1)
+				while (rdr.Read())
 				{
 					if (x == langArr.Length)
 						Array.Resize(ref langArr, x + 101);
